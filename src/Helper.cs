@@ -1,0 +1,72 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using MyClipBoard_CSharp.Forms;
+
+namespace MyClipBoard_CSharp
+{
+    class Helper
+    {
+        public static string productName = "MyClipBoard";
+        public static Image GetImage(string fileName)
+        {
+            // Takes the slot path without extension; ".png" is appended here.
+            FileStream fs = new FileStream(fileName + ".png", FileMode.Open, FileAccess.Read);
+            Image image = Image.FromStream(fs);
+            fs.Close();
+            return image;
+        }
+
+        /// <summary>
+        /// Pads each field to two digits, e.g. 9:05:07 becomes "[09:05:07]".
+        /// </summary>
+        public static string CustomTime()
+        {
+            DateTime dateTime = DateTime.Now;
+            string hour = int.Parse(dateTime.Hour.ToString()) >= 10 ? dateTime.Hour.ToString() : '0' + dateTime.Hour.ToString();
+            string minute = int.Parse(dateTime.Minute.ToString()) >= 10 ? dateTime.Minute.ToString() : '0' + dateTime.Minute.ToString();
+            string second = int.Parse(dateTime.Second.ToString()) >= 10 ? dateTime.Second.ToString() : '0' + dateTime.Second.ToString();
+            return "[" + hour + ":" + minute + ":" + second + "]";
+        }
+
+        /// <summary>
+        /// Replaces any existing desktop shortcut named after productName. It writes the embedded
+        /// icon to Icon.ico inside path and points the shortcut at productName.exe in the same
+        /// folder.
+        /// </summary>
+        public static void CreateShortcut(string path)
+        {
+            //alocare resurse
+            object desktopFolder = "Desktop";
+            IWshRuntimeLibrary.WshShell shell = new IWshRuntimeLibrary.WshShell();
+            string iconPath = Path.Combine(path, "Icon.ico");
+            string lnkFilename = Path.Combine(shell.SpecialFolders.Item(ref desktopFolder), $"{ productName}.lnk");
+
+            //daca exista deja un shortcut pt proiectul prezent
+            if (File.Exists(lnkFilename))
+                File.Delete(lnkFilename);
+
+            //luare resurse
+            IWshRuntimeLibrary.IWshShortcut application = shell.CreateShortcut(lnkFilename);
+            var icon = Properties.Resources.Icon;
+
+            //setare la resurse
+            application.Description = Controler.startupPath;
+            application.TargetPath = Path.Combine(path, productName + ".exe");
+            // The icon file is written before IconLocation is set, so the shortcut refers to a
+            // file that already exists.
+            using (StreamWriter writer = new StreamWriter(iconPath))
+            {
+                icon.Save(writer.BaseStream);
+                writer.Close();
+                writer.Dispose();
+            }
+            application.IconLocation = iconPath;
+
+            //salvare
+            application.Save();
+        }
+
+    }
+}
