@@ -139,7 +139,9 @@ namespace MyClipBoard_CSharp
                 else if (text[i] == '\n')
                     thisChar = "+{ENTER}";
                 else if (text[i] == '\r')
-                    thisChar = "+{TAB}";
+                    continue;
+                else if (text[i] == '\t')
+                    thisChar = "{TAB}";
                 else if (!char.IsLetterOrDigit(text[i]) || char.IsSymbol(text[i]))
                     thisChar = "{" + char.ToString(text[i]) + "}";
                 else
