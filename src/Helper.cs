@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using MyClipBoard_CSharp.Forms;
 
@@ -13,9 +14,20 @@ namespace MyClipBoard_CSharp
         {
             // Takes the slot path without extension; ".png" is appended here.
             FileStream fs = new FileStream(fileName + ".png", FileMode.Open, FileAccess.Read);
-            Image image = Image.FromStream(fs);
+            // A copy, since an image read from a stream needs that stream while it is used.
+            Image image = new Bitmap(Image.FromStream(fs));
             fs.Close();
             return image;
+        }
+
+        /// <summary>
+        /// Compares two images by their content, as two reads of one image are never the same object.
+        /// </summary>
+        public static bool SameImage(Image first, Image second)
+        {
+            ImageConverter converter = new ImageConverter();
+            return first != null && second != null
+                && ((byte[])converter.ConvertTo(first, typeof(byte[]))).SequenceEqual((byte[])converter.ConvertTo(second, typeof(byte[])));
         }
 
         /// <summary>

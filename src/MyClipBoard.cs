@@ -64,6 +64,8 @@ namespace MyClipBoard_CSharp
         /// </summary>
         private void SaveClipBoard()
         {
+            _savedImage = null;
+            _savedText = null;
             if (Clipboard.ContainsImage())
                 _savedImage = Clipboard.GetImage();
             else if (Clipboard.ContainsText())
@@ -167,7 +169,7 @@ namespace MyClipBoard_CSharp
                         SendKeys.SendWait("c");
                         // If the clipboard still matches what was there before, the copy is
                         // treated as not having happened and the slot file is left unchanged.
-                        if ((Clipboard.ContainsImage() && Clipboard.GetImage() == _savedImage) || (Clipboard.ContainsText() && Clipboard.GetText() == _savedText))
+                        if ((Clipboard.ContainsImage() && Helper.SameImage(Clipboard.GetImage(), _savedImage)) || (Clipboard.ContainsText() && Clipboard.GetText() == _savedText))
                             return;
                     }
                     string path = CreatePath("Copiat în", i);
