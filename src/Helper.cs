@@ -36,9 +36,9 @@ namespace MyClipBoard_CSharp
         public static string CustomTime()
         {
             DateTime dateTime = DateTime.Now;
-            string hour = int.Parse(dateTime.Hour.ToString()) >= 10 ? dateTime.Hour.ToString() : '0' + dateTime.Hour.ToString();
-            string minute = int.Parse(dateTime.Minute.ToString()) >= 10 ? dateTime.Minute.ToString() : '0' + dateTime.Minute.ToString();
-            string second = int.Parse(dateTime.Second.ToString()) >= 10 ? dateTime.Second.ToString() : '0' + dateTime.Second.ToString();
+            string hour = dateTime.Hour >= 10 ? dateTime.Hour.ToString() : '0' + dateTime.Hour.ToString();
+            string minute = dateTime.Minute >= 10 ? dateTime.Minute.ToString() : '0' + dateTime.Minute.ToString();
+            string second = dateTime.Second >= 10 ? dateTime.Second.ToString() : '0' + dateTime.Second.ToString();
             return "[" + hour + ":" + minute + ":" + second + "]";
         }
 
