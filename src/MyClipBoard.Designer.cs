@@ -118,7 +118,7 @@ namespace MyClipBoard_CSharp
             this.MaximizeBox = false;
             this.Name = "MyClipBoard";
             this.Text = "MyClipBoard";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MyClipBoard_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

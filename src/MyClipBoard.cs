@@ -40,7 +40,7 @@ namespace MyClipBoard_CSharp
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MyClipBoard_Load(object sender, EventArgs e)
         {
             _checkBForce = checkBForce;
             Config.ReadConfig();
